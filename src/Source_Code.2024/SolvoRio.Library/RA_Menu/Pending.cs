@@ -1,0 +1,106 @@
+using System.Windows.Forms;
+using SolvoRio.Library.DBLayer;
+using SolvoRio.RA_Struct;
+
+namespace SolvoRio.RA_Menu
+{
+    static class Pending
+    {
+        public static void Show(string issue) { RA_WinForm.UI_Form.XtraDialog_Show_Wait("Cargo Unify", "Not yet available (" + issue + ")."); }
+    }
+
+    public static class Internet_Checking { public static bool Connection(Form form) { Pending.Show("issue 6"); return true; } }
+}
+namespace SolvoRio.RA_Menu.LiveService
+{
+    public static class License_Activate { public static void For_FF(Form form, DBLayer_Value profile) { Pending.Show("issue 6"); } }
+    public static class JourneySCN
+    {
+        public static void Journey_Movement(Form form) { Pending.Show("issue 6"); }
+        public static void Journey_Schd(Form form) { Pending.Show("issue 6"); }
+        public static void Live_Download(Form form) { Pending.Show("issue 6"); }
+    }
+    public static class Live_Code { public static void For_uCustoms(Form form) { Pending.Show("issue 6"); } }
+    public static class BizPartner
+    {
+        public static void Freight_Forwarder(Form form) { Pending.Show("issue 6"); }
+        public static void Shipping_Agent(Form form) { Pending.Show("issue 6"); }
+        public static void Forwarding_Agents(Form form) { Pending.Show("issue 6"); }
+    }
+    public static class DocFinder { public static void OceanDoc_Status(Form form) { Pending.Show("issue 6"); } }
+    public static class eDocument
+    {
+        public static void OceanDoc_Status(Form form) { Pending.Show("issue 6"); }
+        public static void HouseDoc_Status(Form form) { Pending.Show("issue 6"); }
+    }
+    public static class DataRequest { public static void Vessel_Profile(Form form) { Pending.Show("issue 6"); } }
+}
+namespace SolvoRio.RA_LiveServices
+{
+    public static class Version_Control { public static VersionControl Live_Checking(string applID) { return new VersionControl(); } }
+}
+namespace SolvoRio.RA_Menu.LibraryTrx
+{
+    public static class LicenseKey
+    {
+        public static void CompanyInfo(Form form, DBLayer_Value profile) { Pending.Show("issue 4"); }
+        public static void DisplayInfo(Form form, DBLayer_Value profile, string table) { Pending.Show("issue 4"); }
+        public static void SetupKey(Form form, DBLayer_Value profile, string table) { Pending.Show("issue 4"); }
+    }
+    public static class UserPassword
+    {
+        public static void User_Account(Form form) { Pending.Show("issue 4"); }
+        public static void DisplayInfo_EachUser(Form form) { Pending.Show("issue 4"); }
+        public static void ChangePassword_EachUser(Form form) { Pending.Show("issue 4"); }
+    }
+}
+namespace SolvoRio.RA_Menu.SystemConfigure { public static class EMS_Para { public static void FF(Form form) { Pending.Show("issue 4"); } } }
+namespace SolvoRio.RA_Menu.ConfigureSetup { public static class WebConfig { public static void WebConfig_SQL(Form form, string applID) { Pending.Show("issue 4"); } } }
+namespace SolvoRio.RA_Menu.ConfigureLink { public static class API_Folder { public static void Location(Form form, string systemID, string moduleID, string apiType) { Pending.Show("issue 4"); } } }
+namespace SolvoRio.RA_Menu.CommonTrx { public static class ApplVersion { public static void DLL_Version(Form form) { Pending.Show("issue 4"); } } }
+namespace SolvoRio.RA_ShareTool { public static class UpdateManager { public static void Update_Datetime(DBLayer_Value profile, string rocNo) { } } }
+namespace SolvoRio.RA_Menu.EMS_House
+{
+    public static class Hse_Entry
+    {
+        public static void New_House(Form form) { Pending.Show("issue 5"); }
+        public static void Edit_House(Form form) { Pending.Show("issue 5"); }
+        public static void Delete_House(Form form) { Pending.Show("issue 5"); }
+        public static void Edit_EachHouse(Form form) { Pending.Show("issue 5"); }
+        public static void Dupl_House(Form form) { Pending.Show("issue 5"); }
+    }
+    public static class HseMFT_Report
+    {
+        public static void Manifest_Report(Form form) { Pending.Show("issue 5"); }
+        public static void EachHouse_Report(Form form) { Pending.Show("issue 5"); }
+    }
+    public static class Posting { public static void PostToHistory(Form form) { Pending.Show("issue 5"); } }
+    public static class HistoryInquiry
+    {
+        public static void BySCNNo(Form form) { Pending.Show("issue 5"); }
+        public static void By_HouseBL(Form form) { Pending.Show("issue 5"); }
+    }
+    public static class API_Module { public static void CyvoLix(Form form) { Pending.Show("issue 5"); } }
+    public static class Submit_Declare
+    {
+        public static void New_Manifest(Form form) { Pending.Show("issue 7"); }
+        public static void Amend_House(Form form) { Pending.Show("issue 7"); }
+    }
+    public static class Amend_House
+    {
+        public static void New_Amendment(Form form) { Pending.Show("issue 7"); }
+        public static void Edit_HouseDoc(Form form) { Pending.Show("issue 7"); }
+    }
+    public static class Cancel_House { public static void New_HBL(Form form) { Pending.Show("issue 7"); } }
+}
+namespace SolvoRio.RA_Menu.EMS_House.InquiryTrx
+{
+    public static class HouseDocTrx { public static void Filter_ByJourney(Form form) { Pending.Show("issue 5"); } }
+    public static class Submission
+    {
+        public static void RespStatus(Form form) { Pending.Show("issue 7"); }
+        public static void ErrorStatus(Form form) { Pending.Show("issue 7"); }
+    }
+    public static class RectifyTrx { public static void RectifyTrx_Status(Form form) { Pending.Show("issue 7"); } }
+}
+namespace SolvoRio.RA_Menu.uCustomsHse { public static class Response_Msg { public static void Download(Form form) { Pending.Show("issue 7"); } } }
