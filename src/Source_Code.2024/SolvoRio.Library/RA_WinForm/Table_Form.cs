@@ -57,6 +57,8 @@ namespace SolvoRio.RA_WinForm
         {
             grid.EndEdit();
             BindingContext[table].EndCurrentEdit();
+            foreach (DataRow blank in table.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added && r.ItemArray.All(v => string.IsNullOrEmpty(v.ToString()))).ToArray())
+                table.Rows.Remove(blank);
             string key = table.Columns[0].ColumnName;
             DataRow[] changed = table.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added || r.RowState == DataRowState.Modified).ToArray();
             string error = changed.Any(r => string.IsNullOrWhiteSpace(r[key].ToString())) ? key + " must not be empty." : null;
