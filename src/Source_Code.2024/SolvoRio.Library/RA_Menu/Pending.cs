@@ -39,26 +39,6 @@ namespace SolvoRio.RA_LiveServices
 {
     public static class Version_Control { public static VersionControl Live_Checking(string applID) { return new VersionControl(); } }
 }
-namespace SolvoRio.RA_Menu.LibraryTrx
-{
-    public static class LicenseKey
-    {
-        public static void CompanyInfo(Form form, DBLayer_Value profile) { Pending.Show("issue 4"); }
-        public static void DisplayInfo(Form form, DBLayer_Value profile, string table) { Pending.Show("issue 4"); }
-        public static void SetupKey(Form form, DBLayer_Value profile, string table) { Pending.Show("issue 4"); }
-    }
-    public static class UserPassword
-    {
-        public static void User_Account(Form form) { Pending.Show("issue 4"); }
-        public static void DisplayInfo_EachUser(Form form) { Pending.Show("issue 4"); }
-        public static void ChangePassword_EachUser(Form form) { Pending.Show("issue 4"); }
-    }
-}
-namespace SolvoRio.RA_Menu.SystemConfigure { public static class EMS_Para { public static void FF(Form form) { Pending.Show("issue 4"); } } }
-namespace SolvoRio.RA_Menu.ConfigureSetup { public static class WebConfig { public static void WebConfig_SQL(Form form, string applID) { Pending.Show("issue 4"); } } }
-namespace SolvoRio.RA_Menu.ConfigureLink { public static class API_Folder { public static void Location(Form form, string systemID, string moduleID, string apiType) { Pending.Show("issue 4"); } } }
-namespace SolvoRio.RA_Menu.CommonTrx { public static class ApplVersion { public static void DLL_Version(Form form) { Pending.Show("issue 4"); } } }
-namespace SolvoRio.RA_ShareTool { public static class UpdateManager { public static void Update_Datetime(DBLayer_Value profile, string rocNo) { } } }
 namespace SolvoRio.RA_Menu.EMS_House
 {
     public static class Hse_Entry
