@@ -13,10 +13,7 @@ namespace FF_Menu.Tests
         static void Fill(Main_Menu menu, string caption, params string[] fieldValues)
         {
             Ui.Click(menu, caption);
-            Record_Form form = (Record_Form)menu.MdiChildren.Last();
-            for (int i = 0; i < fieldValues.Length; i += 2)
-                form.Fields[fieldValues[i]].Text = fieldValues[i + 1];
-            Assert.Empty(Ui.Answer("OK", () => Ui.Get<Button>(form, "Save").PerformClick()));
+            Assert.Empty(Ui.Fill(menu, fieldValues));
         }
 
         [Fact]

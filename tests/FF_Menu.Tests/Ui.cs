@@ -60,6 +60,34 @@ namespace FF_Menu.Tests
             return (T)root.Controls.Find(name, true).First();
         }
 
+        // In the newest list window: search for the filter, choose the row, press the button.
+        public static List<string> Pick(Form menu, string filter, int row, string button, string answer = "OK")
+        {
+            SolvoRio.RA_WinForm.List_Form list = menu.MdiChildren.OfType<SolvoRio.RA_WinForm.List_Form>().Last();
+            return Answer(answer, () =>
+            {
+                if (filter != null)
+                {
+                    Get<TextBox>(list, "Filter").Text = filter;
+                    Get<Button>(list, "Search").PerformClick();
+                }
+                if (button != null)
+                {
+                    list.Grid.CurrentCell = list.Grid.Rows[row].Cells[0];
+                    Get<Button>(list, button).PerformClick();
+                }
+            });
+        }
+
+        // Fills the newest record window and presses Save; gives the messages it showed.
+        public static List<string> Fill(Form menu, params string[] fieldValues)
+        {
+            SolvoRio.RA_WinForm.Record_Form form = menu.MdiChildren.OfType<SolvoRio.RA_WinForm.Record_Form>().Last(f => !f.IsDisposed);
+            for (int i = 0; i < fieldValues.Length; i += 2)
+                form.Fields[fieldValues[i]].Text = fieldValues[i + 1];
+            return Answer("OK", () => Get<Button>(form, "Save").PerformClick());
+        }
+
         // Runs the action, pressing this button on every message box it shows; gives their texts.
         public static List<string> Answer(string button, Action action)
         {

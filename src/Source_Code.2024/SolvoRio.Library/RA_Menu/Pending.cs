@@ -41,26 +41,6 @@ namespace SolvoRio.RA_LiveServices
 }
 namespace SolvoRio.RA_Menu.EMS_House
 {
-    public static class Hse_Entry
-    {
-        public static void New_House(Form form) { Pending.Show("issue 5"); }
-        public static void Edit_House(Form form) { Pending.Show("issue 5"); }
-        public static void Delete_House(Form form) { Pending.Show("issue 5"); }
-        public static void Edit_EachHouse(Form form) { Pending.Show("issue 5"); }
-        public static void Dupl_House(Form form) { Pending.Show("issue 5"); }
-    }
-    public static class HseMFT_Report
-    {
-        public static void Manifest_Report(Form form) { Pending.Show("issue 5"); }
-        public static void EachHouse_Report(Form form) { Pending.Show("issue 5"); }
-    }
-    public static class Posting { public static void PostToHistory(Form form) { Pending.Show("issue 5"); } }
-    public static class HistoryInquiry
-    {
-        public static void BySCNNo(Form form) { Pending.Show("issue 5"); }
-        public static void By_HouseBL(Form form) { Pending.Show("issue 5"); }
-    }
-    public static class API_Module { public static void CyvoLix(Form form) { Pending.Show("issue 5"); } }
     public static class Submit_Declare
     {
         public static void New_Manifest(Form form) { Pending.Show("issue 7"); }
@@ -75,7 +55,6 @@ namespace SolvoRio.RA_Menu.EMS_House
 }
 namespace SolvoRio.RA_Menu.EMS_House.InquiryTrx
 {
-    public static class HouseDocTrx { public static void Filter_ByJourney(Form form) { Pending.Show("issue 5"); } }
     public static class Submission
     {
         public static void RespStatus(Form form) { Pending.Show("issue 7"); }
