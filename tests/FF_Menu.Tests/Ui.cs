@@ -20,6 +20,20 @@ namespace FF_Menu.Tests
             return folder;
         }
 
+        // The stand-in server on a free loopback port, with the program's URLs pointed at it.
+        public static ServerStub.Server Start_Server()
+        {
+            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            string prefix = "http://127.0.0.1:" + ((System.Net.IPEndPoint)probe.LocalEndpoint).Port + "/";
+            probe.Stop();
+            ServerStub.Server server = new ServerStub.Server(prefix, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data"));
+            server.Start();
+            SolvoRio.RA_SQL.SQL_Connect.Web_Config.Save_Setting("LiveServer_URL", prefix + "live/");
+            SolvoRio.RA_SQL.SQL_Connect.Web_Config.Save_Setting("uCustoms_URL", prefix + "ucustoms/");
+            return server;
+        }
+
         // Logs in and shows the main window as Program.Main does.
         public static Main_Menu Start(string userID = "RA_DEMO", string password = "")
         {

@@ -1,0 +1,229 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Net;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using SolvoRio.Library.DBLayer;
+using SolvoRio.RA_LiveServices;
+using SolvoRio.RA_WinForm;
+
+namespace SolvoRio.RA_Menu
+{
+    public static class Internet_Checking
+    {
+        // Connected when the live service answers at all.
+        public static bool Connection(Form form)
+        {
+            bool connected = true;
+            try
+            {
+                Live_Request.Service("Version");
+            }
+            catch (WebException ex)
+            {
+                connected = ex.Response != null;
+            }
+            UI_Form.XtraDialog_Show_Wait("Internet Checking", connected ? "The live service answers." : "No Internet: the live service does not answer.");
+            return connected;
+        }
+    }
+}
+
+namespace SolvoRio.RA_Menu.LiveService
+{
+    static class Live_List
+    {
+        // A list of the service's rows for the filter; an empty filter is refused before any request.
+        public static List_Form Open(Form form, string title, string service, string column, System.Func<DataTable, DataTable> received = null)
+        {
+            string label = column.Replace('_', ' ');
+            return List_Form.Open(form, title, label, value => Ask(title, service, column, value, label, received));
+        }
+
+        static DataTable Ask(string title, string service, string column, string value, string label, System.Func<DataTable, DataTable> received)
+        {
+            if (value == "")
+            {
+                UI_Form.XtraDialog_Show_Wait(title, "Please enter the " + label + " first.");
+                return null;
+            }
+            try
+            {
+                DataTable rows = Live_Request.Service(service, column, value);
+                return received == null ? rows : received(rows);
+            }
+            catch (WebException ex)
+            {
+                UI_Form.XtraDialog_Show_Wait(title, "Nothing received. " + Live_Request.No_Answer(ex));
+                return null;
+            }
+        }
+
+        // Adds the rows to a local table or updates those whose key is there; gives how many.
+        public static int Save(string table, DataTable rows)
+        {
+            DBLayer_Value trx = new DBLayer_Value();
+            string[] local = trx.Get_DataTable("SELECT * FROM [" + table + "] LIMIT 0").Columns.Cast<DataColumn>().Select(c => c.ColumnName).ToArray();
+            string[] columns = rows.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Where(local.Contains).ToArray();
+            using (SqliteConnection conn = trx.Open())
+            using (SqliteTransaction trans = conn.BeginTransaction())
+            {
+                foreach (DataRow row in rows.Rows)
+                {
+                    DBLayer_Value.Command(conn, "INSERT OR REPLACE INTO [" + table + "] ([" + string.Join("], [", columns) + "]) VALUES (" +
+                        string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")", columns.Select(c => row[c]).ToArray()).ExecuteNonQuery();
+                }
+                trans.Commit();
+            }
+            return rows.Rows.Count;
+        }
+    }
+
+    public static class JourneySCN
+    {
+        // The journeys of a vessel or of a port, saved into Journey: new SCN_No added, known ones updated.
+        public static void Live_Download(Form form)
+        {
+            List_Form.Open(form, "Live Journey Download", "Vessel ID or Port", value =>
+            {
+                if (value == "")
+                {
+                    UI_Form.XtraDialog_Show_Wait("Live Journey Download", "Please enter the Vessel ID or Port first.");
+                    return null;
+                }
+                try
+                {
+                    DataTable rows = Live_Request.Service("Journey", "Vessel_ID", value);
+                    rows.Merge(Live_Request.Service("Journey", "Port_Code", value));
+                    int known = rows.Rows.Cast<DataRow>().Count(r => new DBLayer_Value().Get_DataTable("SELECT * FROM Journey WHERE SCN_No = @p0", r["SCN_No"]).Rows.Count > 0);
+                    Live_List.Save("Journey", rows);
+                    UI_Form.XtraDialog_Show_Wait("Live Journey Download", (rows.Rows.Count - known) + " journey(s) added, " + known + " updated.");
+                    return rows;
+                }
+                catch (WebException ex)
+                {
+                    UI_Form.XtraDialog_Show_Wait("Live Journey Download", "Nothing saved. " + Live_Request.No_Answer(ex));
+                    return null;
+                }
+            });
+        }
+
+        public static void Journey_Schd(Form form)
+        {
+            Live_List.Open(form, "Journey Schd", "Journey_Schd", "Port_Code");
+        }
+
+        public static void Journey_Movement(Form form)
+        {
+            Live_List.Open(form, "Journey Movement", "Journey_Movement", "SCN_No");
+        }
+    }
+
+    public static class Live_Code
+    {
+        // Every local code table that the service has, rows added or updated; how many per table.
+        public static void For_uCustoms(Form form)
+        {
+            List_Form.Open(form, "Code Update", null, value =>
+            {
+                DataTable counts = new DataTable();
+                counts.Columns.Add("Table");
+                counts.Columns.Add("Rows", typeof(int));
+                DataTable tables = new DBLayer_Value().Get_DataTable("SELECT name FROM sqlite_master WHERE type = 'table' AND (name LIKE 'CE\\_%' ESCAPE '\\' OR name LIKE 'SMK\\_%' ESCAPE '\\' OR name LIKE 'UC\\_%' ESCAPE '\\') ORDER BY name");
+                try
+                {
+                    foreach (string table in tables.Rows.Cast<DataRow>().Select(r => r[0].ToString()))
+                    {
+                        try
+                        {
+                            counts.Rows.Add(table, Live_List.Save(table, Live_Request.Service(table)));
+                        }
+                        catch (WebException ex) when ((ex.Response as HttpWebResponse)?.StatusCode == HttpStatusCode.NotFound)
+                        {
+                        }
+                    }
+                }
+                catch (WebException ex)
+                {
+                    UI_Form.XtraDialog_Show_Wait("Code Update", "Code Update stopped. " + Live_Request.No_Answer(ex));
+                    return counts;
+                }
+                UI_Form.XtraDialog_Show_Wait("Code Update", string.Join("\r\n", counts.Rows.Cast<DataRow>().Select(r => r[0] + ": " + r[1] + " row(s)")));
+                return counts;
+            });
+        }
+    }
+
+    public static class BizPartner
+    {
+        public static void Freight_Forwarder(Form form)
+        {
+            Live_List.Open(form, "Freight Forwarder", "Freight_Forwarder", "Country_Code");
+        }
+
+        public static void Shipping_Agent(Form form)
+        {
+            Live_List.Open(form, "Shipping Agent", "Shipping_Agent", "Country_Code");
+        }
+
+        public static void Forwarding_Agents(Form form)
+        {
+            Live_List.Open(form, "Agent Forwarder", "Forwarding_Agents", "Country_Code");
+        }
+    }
+
+    public static class DocFinder
+    {
+        public static void OceanDoc_Status(Form form)
+        {
+            Live_List.Open(form, "Live Status OceanDoc", "OceanDoc", "Ocean_BL");
+        }
+    }
+
+    public static class eDocument
+    {
+        public static void OceanDoc_Status(Form form)
+        {
+            Live_List.Open(form, "Registered OceanDoc", "OceanDoc", "SCN_No");
+        }
+
+        public static void HouseDoc_Status(Form form)
+        {
+            Live_List.Open(form, "Registered House", "HouseDoc", "SCN_No");
+        }
+    }
+
+    public static class DataRequest
+    {
+        public static void Vessel_Profile(Form form)
+        {
+            Live_List.Open(form, "Live Vessel Profile", "Vessel_Profile", "Vessel_ID");
+        }
+    }
+
+    public static class License_Activate
+    {
+        // Sends the licence serial and ROC number; the answer is told, nothing is marked here.
+        public static void For_FF(Form form, DBLayer_Value profile)
+        {
+            RA_FieldName.LibraryTrx.LicenseKey key = RA_GetRecord.LibraryTrx.Company.LicenseKey(
+                new DBLayer_Value { DBConnect = profile.DBConnect, DB_Name = profile.DB_Name, SQL_Table = Library_Resources.RA_LicensInfo.License_Profile });
+            if (key.LicKey_SerialNo == "")
+            {
+                UI_Form.XtraDialog_Show_Wait("Activate LicenseNo", "Please set up the License Info first.");
+                return;
+            }
+            try
+            {
+                string answer = Live_Request.Post(RA_SQL.SQL_Connect.Web_Config.AppSetting("LiveServer_URL") + "License_Activate",
+                    "LicKey_SerialNo=" + key.LicKey_SerialNo + "&ROC_No=" + key.ROC_No);
+                UI_Form.XtraDialog_Show_Wait("Activate LicenseNo", answer);
+            }
+            catch (WebException ex)
+            {
+                UI_Form.XtraDialog_Show_Wait("Activate LicenseNo", "Not activated. " + Live_Request.No_Answer(ex));
+            }
+        }
+    }
+}
