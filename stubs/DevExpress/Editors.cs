@@ -39,26 +39,12 @@ namespace DevExpress.XtraEditors.Repository
 
 namespace DevExpress.XtraTabbedMdi
 {
-    // Tabbed MDI: each child fills the parent's client area, the active one in front.
+    // Plain stand-in: the children show as ordinary MDI windows of MdiParent.
     public class XtraTabbedMdiManager : Component, ISupportInitialize
     {
-        Form mdiParent;
-
         public XtraTabbedMdiManager(IContainer container) { container?.Add(this); }
 
-        public Form MdiParent
-        {
-            get { return mdiParent; }
-            set
-            {
-                mdiParent = value;
-                mdiParent.MdiChildActivate += (s, e) =>
-                {
-                    if (mdiParent.ActiveMdiChild != null)
-                        mdiParent.ActiveMdiChild.WindowState = FormWindowState.Maximized;
-                };
-            }
-        }
+        public Form MdiParent { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }

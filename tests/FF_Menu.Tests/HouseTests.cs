@@ -30,11 +30,6 @@ namespace FF_Menu.Tests
             return new DBLayer_Value().Get_DataTable("SELECT * FROM House_BL ORDER BY House_BL");
         }
 
-        static DataTable Listed(Form menu)
-        {
-            return (DataTable)menu.MdiChildren.OfType<List_Form>().Last().Grid.DataSource;
-        }
-
         [Fact]
         public void New_House_Is_Saved_With_Status_New_And_Bad_Ones_Refused()
         {
@@ -67,7 +62,7 @@ namespace FF_Menu.Tests
             Assert.Equal("H1 99 Buyer|H2 20 New Seller", string.Join("|", Houses().Rows.Cast<DataRow>().Select(r => r["House_BL"] + " " + r["Gross_Weight"] + " " + r["Consignee"])));
             Ui.Click(menu, "By JourneySCN");
             Ui.Pick(menu, "SCN01", 0, null);
-            Assert.Equal(2, Listed(menu).Rows.Count);
+            Assert.Equal(2, Ui.Listed(menu).Rows.Count);
             menu.Close();
         }
 
@@ -100,10 +95,10 @@ namespace FF_Menu.Tests
             Assert.Empty(Houses().Rows);
             Ui.Click(menu, "By House BL");
             Ui.Pick(menu, "H2", 0, null);
-            Assert.Equal("R2", Listed(menu).Rows[0]["Ref_No"]);
+            Assert.Equal("R2", Ui.Listed(menu).Rows[0]["Ref_No"]);
             SolvoRio.RA_Menu.EMS_House.HistoryInquiry.BySCNNo(menu);
             Ui.Pick(menu, "SCN01", 0, null);
-            Assert.Equal(2, Listed(menu).Rows.Count);
+            Assert.Equal(2, Ui.Listed(menu).Rows.Count);
             menu.Close();
         }
 

@@ -10,11 +10,6 @@ namespace FF_Menu.Tests
 {
     public class LiveTests
     {
-        static DataTable Listed(Form menu)
-        {
-            return (DataTable)menu.MdiChildren.OfType<List_Form>().Last().Grid.DataSource;
-        }
-
         [Fact]
         public void Journey_Download_Adds_Then_Updates_And_Offers_Them_In_New_House()
         {
@@ -60,13 +55,13 @@ namespace FF_Menu.Tests
             {
                 Ui.Click(menu, job[0]);
                 Assert.Empty(Ui.Pick(menu, job[1], 0, null));
-                Assert.Equal(int.Parse(job[2]), Listed(menu).Rows.Count);
+                Assert.Equal(int.Parse(job[2]), Ui.Listed(menu).Rows.Count);
             }
             SolvoRio.RA_Menu.LiveService.BizPartner.Shipping_Agent(menu);
             Ui.Pick(menu, "MY", 0, null);
             SolvoRio.RA_Menu.LiveService.eDocument.OceanDoc_Status(menu);
             Ui.Pick(menu, "MYPKG2026002", 0, null);
-            Assert.Equal("OBL7002", Listed(menu).Rows[0]["Ocean_BL"]);
+            Assert.Equal("OBL7002", Ui.Listed(menu).Rows[0]["Ocean_BL"]);
             Ui.Click(menu, "Live Vessel Profile");
             Assert.Contains("Please enter the Vessel ID first", Ui.Pick(menu, "", 0, null).Single());
             server.Stop();

@@ -22,7 +22,8 @@ namespace FF_Menu.Tests
             Ui.Click(menu, "Currency");
             Form form = menu.MdiChildren.Last();
             Assert.Equal("Currency", form.Text);
-            Grid(form).Rows.Add("MYR", "Ringgit");
+            Ui.Get<Button>(form, "Add").PerformClick();
+            Grid(form).Rows[0].ItemArray = new object[] { "MYR", "Ringgit" };
             Grid(form).Rows.Add("USD", "Dollar");
             Ui.Get<Button>(form, "Save").PerformClick();
             Grid(form).Rows[0]["Description"] = "Malaysian Ringgit";

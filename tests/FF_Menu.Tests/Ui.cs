@@ -93,6 +93,11 @@ namespace FF_Menu.Tests
             });
         }
 
+        public static System.Data.DataTable Listed(Form menu)
+        {
+            return (System.Data.DataTable)menu.MdiChildren.OfType<SolvoRio.RA_WinForm.List_Form>().Last().Grid.DataSource;
+        }
+
         // Fills the newest record window and presses Save; gives the messages it showed.
         public static List<string> Fill(Form menu, params string[] fieldValues)
         {

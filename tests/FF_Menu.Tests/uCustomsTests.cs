@@ -15,11 +15,6 @@ namespace FF_Menu.Tests
             return string.Join("|", new DBLayer_Value().Get_DataTable(sql).Rows.Cast<DataRow>().Select(r => string.Join(" ", r.ItemArray)));
         }
 
-        static DataTable Listed(Form menu)
-        {
-            return (DataTable)menu.MdiChildren.OfType<List_Form>().Last().Grid.DataSource;
-        }
-
         // Two houses on SCN01, one more without Consignee; all submitted and answered.
         static Main_Menu Submitted(ServerStub.Server server)
         {
@@ -42,14 +37,14 @@ namespace FF_Menu.Tests
             Assert.Equal("H1 Accepted|H2 Accepted|H3 Rejected", Column("SELECT House_BL, Status FROM House_BL ORDER BY House_BL"));
             Assert.Equal(2, new DBLayer_Value().Get_DataTable("SELECT * FROM Submission WHERE Ref_No LIKE 'UC%'").Rows.Count);
             Ui.Click(menu, "Error Status");
-            Assert.Equal("H3 Missing: Consignee", string.Join("|", Listed(menu).Rows.Cast<DataRow>().Select(r => r["House_BL"] + " " + r["Error_Msg"])));
+            Assert.Equal("H3 Missing: Consignee", string.Join("|", Ui.Listed(menu).Rows.Cast<DataRow>().Select(r => r["House_BL"] + " " + r["Error_Msg"])));
             new DBLayer_Value().Execute("UPDATE House_BL SET Consignee = 'Buyer' WHERE House_BL = 'H3'");
             Ui.Click(menu, "Submit HseBL");
             Assert.Equal("1 row(s) sent to uCustoms.", Ui.Pick(menu, "SCN01", 0, "Submit").Single());
             SolvoRio.RA_Menu.uCustomsHse.Response_Msg.Receive();
             Ui.Click(menu, "Hse TradeDoc");
             Ui.Pick(menu, "SCN01", 0, null);
-            Assert.Equal("Accepted Accepted Rejected Accepted", string.Join(" ", Listed(menu).Rows.Cast<DataRow>().Select(r => r["Status"])));
+            Assert.Equal("Accepted Accepted Rejected Accepted", string.Join(" ", Ui.Listed(menu).Rows.Cast<DataRow>().Select(r => r["Status"])));
             menu.Close();
             server.Stop();
         }
@@ -77,7 +72,7 @@ namespace FF_Menu.Tests
             Assert.Equal("H1 New Buyer Accepted|H2 Seller Cancelled|H3  Rejected", Column("SELECT House_BL, Consignee, Status FROM House_BL ORDER BY House_BL"));
             Assert.Equal("Accepted", Column("SELECT Status FROM House_Amend"));
             Ui.Click(menu, "RectifyDoc Status");
-            Assert.Equal("Amend Accepted|Cancel Accepted", string.Join("|", Listed(menu).Rows.Cast<DataRow>().Select(r => r["Trx_Type"] + " " + r["Status"])));
+            Assert.Equal("Amend Accepted|Cancel Accepted", string.Join("|", Ui.Listed(menu).Rows.Cast<DataRow>().Select(r => r["Trx_Type"] + " " + r["Status"])));
             menu.Close();
             server.Stop();
         }

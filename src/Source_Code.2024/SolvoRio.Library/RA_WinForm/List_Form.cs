@@ -16,6 +16,7 @@ namespace SolvoRio.RA_WinForm
             this.query = query;
             Text = title;
             MdiParent = parent;
+            Size = new System.Drawing.Size(900, 500);
             FlowLayoutPanel top = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 35 };
             FlowLayoutPanel bottom = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 35 };
             if (filterLabel != null)

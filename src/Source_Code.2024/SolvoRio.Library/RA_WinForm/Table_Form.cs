@@ -13,7 +13,7 @@ namespace SolvoRio.RA_WinForm
         readonly DBLayer_Value trx;
         readonly DataTable table = new DataTable();
         readonly Func<DataRow, string> check;
-        readonly DataGridView grid = new DataGridView { Name = "Grid", Dock = DockStyle.Fill };
+        readonly DataGridView grid = new DataGridView { Name = "Grid", Dock = DockStyle.Fill, AllowUserToAddRows = false };
 
         public Table_Form(Form parent, string title, DBLayer_Value trx, Func<DataRow, string> check = null)
         {
@@ -21,12 +21,16 @@ namespace SolvoRio.RA_WinForm
             this.check = check;
             Text = title;
             MdiParent = parent;
+            Size = new System.Drawing.Size(700, 450);
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 35 };
+            buttons.Controls.Add(Button("Add", (s, e) => table.Rows.Add(table.NewRow())));
             buttons.Controls.Add(Button("Save", (s, e) => Save()));
             buttons.Controls.Add(Button("Close", (s, e) => Close()));
             Controls.Add(grid);
             Controls.Add(buttons);
-            Reload();
+            using (SqliteConnection conn = trx.Open())
+            using (SqliteDataAdapter adapter = new SqliteDataAdapter("SELECT * FROM [" + trx.SQL_Table + "]", conn))
+                adapter.Fill(table);
             grid.DataSource = table;
         }
 
@@ -44,18 +48,11 @@ namespace SolvoRio.RA_WinForm
             return button;
         }
 
-        void Reload()
-        {
-            table.Clear();
-            using (SqliteConnection conn = trx.Open())
-            using (SqliteDataAdapter adapter = new SqliteDataAdapter("SELECT * FROM [" + trx.SQL_Table + "]", conn))
-                adapter.Fill(table);
-        }
-
         // Refused, with nothing written, when a key is empty or already there.
         public bool Save()
         {
             grid.EndEdit();
+            grid.CurrentCell = null;
             BindingContext[table].EndCurrentEdit();
             foreach (DataRow blank in table.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added && r.ItemArray.All(v => string.IsNullOrEmpty(v.ToString()))).ToArray())
                 table.Rows.Remove(blank);
@@ -87,7 +84,6 @@ namespace SolvoRio.RA_WinForm
                 UI_Form.XtraDialog_Show_Wait(Text, "Not saved: " + error);
                 return false;
             }
-            Reload();
             return true;
         }
     }
