@@ -49,6 +49,9 @@ namespace FF_Menu.Tests
             Grid(form).Rows[2]["Code"] = "T1";
             Assert.Contains("already there", Ui.Answer("OK", () => Ui.Get<Button>(form, "Save").PerformClick()).Single());
             Assert.Single(new DBLayer_Value().Get_DataTable("SELECT * FROM BP_LocalTrader").Rows);
+            Grid(form).Rows[2]["Code"] = "T3";
+            Ui.Get<Button>(form, "Save").PerformClick();
+            Assert.Equal(3, new DBLayer_Value().Get_DataTable("SELECT * FROM BP_LocalTrader").Rows.Count);
             menu.Close();
         }
     }

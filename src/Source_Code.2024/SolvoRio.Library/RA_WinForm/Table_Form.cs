@@ -69,8 +69,10 @@ namespace SolvoRio.RA_WinForm
                 {
                     try
                     {
+                        adapter.AcceptChangesDuringUpdate = false;
                         adapter.Update(table);
                         trans.Commit();
+                        table.AcceptChanges();
                     }
                     catch (SqliteException ex)
                     {
