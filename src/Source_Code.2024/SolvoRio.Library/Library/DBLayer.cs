@@ -1,5 +1,6 @@
 using System.Data;
 using System.IO;
+using System.Linq;
 using Mono.Data.Sqlite;
 
 namespace SolvoRio.Library.DBLayer
@@ -47,6 +48,13 @@ namespace SolvoRio.Library.DBLayer
         {
             using (SqliteConnection conn = Open())
                 return Command(conn, sql, values).ExecuteNonQuery();
+        }
+
+        // Adds the row, or replaces the one with the same key.
+        public static void Insert(SqliteConnection conn, string table, string[] columns, object[] values)
+        {
+            Command(conn, "INSERT OR REPLACE INTO [" + table + "] ([" + string.Join("], [", columns) + "]) VALUES (" +
+                string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")", values).ExecuteNonQuery();
         }
 
         public static SqliteCommand Command(SqliteConnection conn, string sql, object[] values)

@@ -35,29 +35,31 @@ namespace SolvoRio.RA_Menu.LiveService
     static class Live_List
     {
         // A list of the service's rows for the filter; an empty filter is refused before any request.
-        public static List_Form Open(Form form, string title, string service, string column, System.Func<DataTable, DataTable> received = null)
+        public static List_Form Open(Form form, string title, string service, string column)
         {
-            string label = column.Replace('_', ' ');
-            return List_Form.Open(form, title, label, value => Ask(title, service, column, value, label, received));
+            return Open(form, title, column.Replace('_', ' '), "Nothing received. ", value => Live_Request.Service(service, column, value));
         }
 
-        static DataTable Ask(string title, string service, string column, string value, string label, System.Func<DataTable, DataTable> received)
+        // The same for a request of its own: the failure words say what did not happen when there is no answer.
+        public static List_Form Open(Form form, string title, string label, string failure, System.Func<string, DataTable> request)
         {
-            if (value == "")
+            return List_Form.Open(form, title, label, value =>
             {
-                UI_Form.XtraDialog_Show_Wait(title, "Please enter the " + label + " first.");
-                return null;
-            }
-            try
-            {
-                DataTable rows = Live_Request.Service(service, column, value);
-                return received == null ? rows : received(rows);
-            }
-            catch (WebException ex)
-            {
-                UI_Form.XtraDialog_Show_Wait(title, "Nothing received. " + Live_Request.No_Answer(ex));
-                return null;
-            }
+                if (value == "")
+                {
+                    UI_Form.XtraDialog_Show_Wait(title, "Please enter the " + label + " first.");
+                    return null;
+                }
+                try
+                {
+                    return request(value);
+                }
+                catch (WebException ex)
+                {
+                    UI_Form.XtraDialog_Show_Wait(title, failure + Live_Request.No_Answer(ex));
+                    return null;
+                }
+            });
         }
 
         // Adds the rows to a local table or updates those whose key is there; gives how many.
@@ -71,8 +73,7 @@ namespace SolvoRio.RA_Menu.LiveService
             {
                 foreach (DataRow row in rows.Rows)
                 {
-                    DBLayer_Value.Command(conn, "INSERT OR REPLACE INTO [" + table + "] ([" + string.Join("], [", columns) + "]) VALUES (" +
-                        string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")", columns.Select(c => row[c]).ToArray()).ExecuteNonQuery();
+                    DBLayer_Value.Insert(conn, table, columns, columns.Select(c => row[c]).ToArray());
                 }
                 trans.Commit();
             }
@@ -85,27 +86,14 @@ namespace SolvoRio.RA_Menu.LiveService
         // The journeys of a vessel or of a port, saved into Journey: new SCN_No added, known ones updated.
         public static void Live_Download(Form form)
         {
-            List_Form.Open(form, "Live Journey Download", "Vessel ID or Port", value =>
+            Live_List.Open(form, "Live Journey Download", "Vessel ID or Port", "Nothing saved. ", value =>
             {
-                if (value == "")
-                {
-                    UI_Form.XtraDialog_Show_Wait("Live Journey Download", "Please enter the Vessel ID or Port first.");
-                    return null;
-                }
-                try
-                {
-                    DataTable rows = Live_Request.Service("Journey", "Vessel_ID", value);
-                    rows.Merge(Live_Request.Service("Journey", "Port_Code", value));
-                    int known = rows.Rows.Cast<DataRow>().Count(r => new DBLayer_Value().Get_DataTable("SELECT * FROM Journey WHERE SCN_No = @p0", r["SCN_No"]).Rows.Count > 0);
-                    Live_List.Save("Journey", rows);
-                    UI_Form.XtraDialog_Show_Wait("Live Journey Download", (rows.Rows.Count - known) + " journey(s) added, " + known + " updated.");
-                    return rows;
-                }
-                catch (WebException ex)
-                {
-                    UI_Form.XtraDialog_Show_Wait("Live Journey Download", "Nothing saved. " + Live_Request.No_Answer(ex));
-                    return null;
-                }
+                DataTable rows = Live_Request.Service("Journey", "Vessel_ID", value);
+                rows.Merge(Live_Request.Service("Journey", "Port_Code", value));
+                int known = rows.Rows.Cast<DataRow>().Count(r => new DBLayer_Value().Get_DataTable("SELECT * FROM Journey WHERE SCN_No = @p0", r["SCN_No"]).Rows.Count > 0);
+                Live_List.Save("Journey", rows);
+                UI_Form.XtraDialog_Show_Wait("Live Journey Download", (rows.Rows.Count - known) + " journey(s) added, " + known + " updated.");
+                return rows;
             });
         }
 

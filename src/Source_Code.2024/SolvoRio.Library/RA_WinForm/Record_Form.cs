@@ -89,8 +89,7 @@ namespace SolvoRio.RA_WinForm
                 string where = key == null ? "" : " WHERE [" + key + "] = @p0";
                 DBLayer_Value.Command(conn, "DELETE FROM [" + trx.SQL_Table + "]" + where, new object[] { oldKey }).ExecuteNonQuery();
                 string[] columns = values.Keys.ToArray();
-                DBLayer_Value.Command(conn, "INSERT INTO [" + trx.SQL_Table + "] ([" + string.Join("], [", columns) + "]) VALUES (" +
-                    string.Join(", ", columns.Select((c, i) => "@p" + i)) + ")", columns.Select(c => (object)values[c]).ToArray()).ExecuteNonQuery();
+                DBLayer_Value.Insert(conn, trx.SQL_Table, columns, columns.Select(c => (object)values[c]).ToArray());
                 trans.Commit();
             }
             return null;
