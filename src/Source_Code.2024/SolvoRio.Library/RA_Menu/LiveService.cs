@@ -90,7 +90,8 @@ namespace SolvoRio.RA_Menu.LiveService
             {
                 DataTable rows = Live_Request.Service("Journey", "Vessel_ID", value);
                 rows.Merge(Live_Request.Service("Journey", "Port_Code", value));
-                int known = rows.Rows.Cast<DataRow>().Count(r => new DBLayer_Value().Get_DataTable("SELECT * FROM Journey WHERE SCN_No = @p0", r["SCN_No"]).Rows.Count > 0);
+                HashSet<string> saved = new HashSet<string>(new DBLayer_Value().Get_DataTable("SELECT SCN_No FROM Journey").Rows.Cast<DataRow>().Select(r => r[0].ToString()));
+                int known = rows.Rows.Cast<DataRow>().Count(r => saved.Contains(r["SCN_No"].ToString()));
                 Live_List.Save("Journey", rows);
                 UI_Form.XtraDialog_Show_Wait("Live Journey Download", (rows.Rows.Count - known) + " journey(s) added, " + known + " updated.");
                 return rows;

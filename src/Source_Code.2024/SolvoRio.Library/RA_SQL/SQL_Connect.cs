@@ -10,8 +10,9 @@ namespace SolvoRio.RA_SQL.SQL_Connect
         // The database settings of App.config (edited by "Appl. Web Setting").
         public static bool Trx_DBLayer(ref DBLayer_Connection trx_Connect)
         {
-            string folder = AppSetting("DB_Folder");
-            string name = AppSetting("DB_Name");
+            KeyValueConfigurationCollection settings = Config().AppSettings.Settings;
+            string folder = Value(settings, "DB_Folder");
+            string name = Value(settings, "DB_Name");
             if (string.IsNullOrWhiteSpace(folder) || string.IsNullOrWhiteSpace(name))
                 return false;
             folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, Environment.ExpandEnvironmentVariables(folder.Trim()));
@@ -23,8 +24,12 @@ namespace SolvoRio.RA_SQL.SQL_Connect
         // Read afresh from the program's App.config each time, so an edit counts at once.
         public static string AppSetting(string key)
         {
-            KeyValueConfigurationElement setting = Config().AppSettings.Settings[key];
-            return setting == null ? null : setting.Value;
+            return Value(Config().AppSettings.Settings, key);
+        }
+
+        static string Value(KeyValueConfigurationCollection settings, string key)
+        {
+            return settings[key] == null ? null : settings[key].Value;
         }
 
         public static void Save_Setting(string key, string value)
