@@ -87,18 +87,23 @@ namespace FF_Menu.Tests
             Main_Menu menu = Start_With_Houses();
             Ui.Answer("OK", () => Ui.Click(menu, "Create History SQLDB"));
             new DBLayer_Value().Execute("UPDATE House_BL SET Status = 'Accepted' WHERE House_BL = 'H1'");
+            new DBLayer_Value().Execute("INSERT INTO House_BL (House_BL, SCN_No, Status) VALUES ('H3', 'SCN01', 'Cancelled')");
+            new DBLayer_Value().Execute("INSERT INTO Submission (Trx_Type, SCN_No, House_BL, Status, Ref_No) VALUES ('Cancel', 'SCN01', 'H3', 'Accepted', 'R3')");
             Ui.Click(menu, "Posting");
             Assert.Contains("must be Accepted", Ui.Pick(menu, "SCN01", 0, "Post").Single());
-            new DBLayer_Value().Execute("UPDATE House_BL SET Status = 'Accepted'");
+            new DBLayer_Value().Execute("UPDATE House_BL SET Status = 'Accepted' WHERE House_BL = 'H2'");
             new DBLayer_Value().Execute("INSERT INTO Submission (Trx_Type, SCN_No, House_BL, Status, Ref_No) VALUES ('New', 'SCN01', 'H2', 'Accepted', 'R2')");
             Assert.Contains("posted", Ui.Pick(menu, "SCN01", 0, "Post").Single());
             Assert.Empty(Houses().Rows);
             Ui.Click(menu, "By House BL");
             Ui.Pick(menu, "H2", 0, null);
             Assert.Equal("R2", Ui.Listed(menu).Rows[0]["Ref_No"]);
+            SolvoRio.RA_Menu.EMS_House.HistoryInquiry.By_HouseBL(menu);
+            Ui.Pick(menu, "H3", 0, null);
+            Assert.Equal("Cancel R3", Ui.Listed(menu).Rows[0]["Trx_Type"] + " " + Ui.Listed(menu).Rows[0]["Ref_No"]);
             SolvoRio.RA_Menu.EMS_House.HistoryInquiry.BySCNNo(menu);
             Ui.Pick(menu, "SCN01", 0, null);
-            Assert.Equal(2, Ui.Listed(menu).Rows.Count);
+            Assert.Equal(3, Ui.Listed(menu).Rows.Count);
             menu.Close();
         }
 
@@ -117,12 +122,15 @@ namespace FF_Menu.Tests
             DataTable rows = new DBLayer_Value { SQL_Table = "House_BL" }.Get_DataTable("SELECT * FROM House_BL LIMIT 0");
             rows.Rows.Add("A1", "SCN09", "OB9", "Shipper", "Buyer", "CNSHA", "MYPKG", 3, "CT", 30.0, "Toys", null);
             rows.Rows.Add("A2", "", "OB9", "Shipper", "Buyer", "CNSHA", "MYPKG", 3, "CT", 30.0, "Toys", null);
+            rows.Rows.Add("A3", "SCN09", "OB9", "Shipper", "Buyer", "CNSHA", "MYPKG", 7, "CT", 30.0, "Toys", null);
             rows.WriteXml(Path.Combine(folder, "houses.xml"));
+            File.WriteAllText(Path.Combine(folder, "houses.xml"), File.ReadAllText(Path.Combine(folder, "houses.xml")).Replace("<Package_Qty>7<", "<Package_Qty>many<"));
             Ui.Click(menu, "API Folder Setting");
             Ui.Fill(menu, "API_Folder", folder);
             string message = Ui.Answer("OK", () => Ui.Click(menu, "UpLoad API")).Single();
             Assert.Contains("1 row(s) imported", message);
             Assert.Contains("A2: House BL and SCN No must not be empty", message);
+            Assert.Contains("A3: Package Qty must be a number.", message);
             Assert.Equal("A1 New", string.Join("|", Houses().Rows.Cast<DataRow>().Select(r => r["House_BL"] + " " + r["Status"])));
             menu.Close();
         }

@@ -153,7 +153,7 @@ namespace SolvoRio.RA_Menu.EMS_House
 
     public static class Posting
     {
-        // A journey whose houses are all Accepted moves, with its submissions, into the history database.
+        // A journey whose houses are all Accepted or Cancelled moves, with its submissions, into the history database.
         public static void PostToHistory(Form form)
         {
             List_Form list = null;
@@ -170,8 +170,8 @@ namespace SolvoRio.RA_Menu.EMS_House
         public static string Post(string scn)
         {
             DBLayer_Value trx = new DBLayer_Value();
-            if (trx.Get_DataTable("SELECT * FROM House_BL WHERE SCN_No = @p0 AND IFNULL(Status, '') <> 'Accepted'", scn).Rows.Count > 0)
-                return "Not posted: every house of SCN No " + scn + " must be Accepted first.";
+            if (trx.Get_DataTable("SELECT * FROM House_BL WHERE SCN_No = @p0 AND IFNULL(Status, '') NOT IN ('Accepted', 'Cancelled')", scn).Rows.Count > 0)
+                return "Not posted: every house of SCN No " + scn + " must be Accepted or Cancelled first.";
             DBLayer_Value history = RA_SQL.SQL_Connect.Web_Config.History_DBLayer();
             using (SqliteConnection conn = trx.Open())
             {
@@ -239,6 +239,8 @@ namespace SolvoRio.RA_Menu.EMS_House
             foreach (string file in Directory.GetFiles(folder, "*.xml").OrderBy(f => f))
             {
                 DataTable rows = house.Get_DataTable("SELECT * FROM House_BL LIMIT 0");
+                foreach (DataColumn column in rows.Columns)
+                    column.DataType = typeof(string);
                 new DataSet("NewDataSet") { Tables = { rows } }.ReadXml(file, XmlReadMode.IgnoreSchema);
                 foreach (DataRow row in rows.Rows)
                 {
