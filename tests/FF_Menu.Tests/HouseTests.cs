@@ -123,8 +123,9 @@ namespace FF_Menu.Tests
             rows.Rows.Add("A1", "SCN09", "OB9", "Shipper", "Buyer", "CNSHA", "MYPKG", 3, "CT", 30.0, "Toys", null);
             rows.Rows.Add("A2", "", "OB9", "Shipper", "Buyer", "CNSHA", "MYPKG", 3, "CT", 30.0, "Toys", null);
             rows.Rows.Add("A3", "SCN09", "OB9", "Shipper", "Buyer", "CNSHA", "MYPKG", 7, "CT", 30.0, "Toys", null);
-            rows.WriteXml(Path.Combine(folder, "houses.xml"));
-            File.WriteAllText(Path.Combine(folder, "houses.xml"), File.ReadAllText(Path.Combine(folder, "houses.xml")).Replace("<Package_Qty>7<", "<Package_Qty>many<"));
+            string file = Path.Combine(folder, "houses.xml");
+            rows.WriteXml(file);
+            File.WriteAllText(file, File.ReadAllText(file).Replace("<Package_Qty>7<", "<Package_Qty>many<"));
             Ui.Click(menu, "API Folder Setting");
             Ui.Fill(menu, "API_Folder", folder);
             string message = Ui.Answer("OK", () => Ui.Click(menu, "UpLoad API")).Single();
