@@ -45,6 +45,9 @@ namespace FF_Menu.Tests
             Fill(menu, "API Folder Setting", "API_Folder", "/tmp/api");
             Assert.Equal("/tmp/api", SolvoRio.RA_Menu.ConfigureLink.API_Folder.Get_Location("uCustomsFF", "HouseMFT", "Manifest API"));
             Assert.Equal(2, new DBLayer_Value().Get_DataTable("SELECT * FROM EMS_Para").Rows.Count);
+            Ui.Click(menu, "Appl. Web Setting");
+            Assert.Contains("DB_Name", Ui.Fill(menu, "DB_Name", "").Single());
+            Assert.Equal("uCustomsFF", SolvoRio.RA_SQL.SQL_Connect.Web_Config.AppSetting("DB_Name"));
             Fill(menu, "Appl. Web Setting", "DB_Folder", folder + "/other");
             DBLayer_Connection connect = null;
             SolvoRio.RA_SQL.SQL_Connect.Web_Config.Trx_DBLayer(ref connect);
@@ -60,8 +63,11 @@ namespace FF_Menu.Tests
             Ui.Click(menu, "User Passsword Management");
             DataTable users = (DataTable)Ui.Get<DataGridView>(menu.MdiChildren.Last(), "Grid").DataSource;
             users.Rows.Add("ALI", "Ali Bin Abu", "first");
+            users.Rows.Add("BOB", "Bob", "first");
             Ui.Get<Button>(menu.MdiChildren.Last(), "Save").PerformClick();
-            Assert.Equal(SolvoRio.RA_Tools.General.Get_SHA256("first"), new DBLayer_Value().Get_DataTable("SELECT Password FROM User_Account").Rows[0][0]);
+            string[] stored = new DBLayer_Value().Get_DataTable("SELECT Password FROM User_Account").Rows.Cast<DataRow>().Select(r => r[0].ToString()).ToArray();
+            Assert.NotEqual(stored[0], stored[1]);
+            Assert.DoesNotContain(SolvoRio.RA_Tools.General.Get_SHA256("first"), stored);
             menu.Close();
 
             menu = Ui.Start("ALI", "first");

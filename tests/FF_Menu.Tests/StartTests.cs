@@ -54,6 +54,7 @@ namespace FF_Menu.Tests
             new DBLayer_Value().Execute("INSERT INTO User_Account VALUES ('ALI', 'Ali Bin Abu', @p0)", SolvoRio.RA_Tools.General.Get_SHA256("secret"));
             Assert.NotNull(Login.Check_Login("ALI", "wrong"));
             Assert.NotNull(Login.Check_Login("", ""));
+            Assert.NotNull(Login.Check_Login("RA_DEMO", ""));
             Main_Menu menu = Ui.Start("ALI", "secret");
             Assert.Contains("Ali Bin Abu", Status(menu));
             Assert.Contains("Live (  )", Status(menu));
@@ -96,6 +97,8 @@ namespace FF_Menu.Tests
             Ui.Answer("OK", () => Ui.Click(menu, "Create History SQLDB"));
             Assert.True(File.Exists(Path.Combine(folder, "uCustomsFF_History.db")));
             Assert.Empty(SolvoRio.RA_SQL.SQL_Connect.Web_Config.History_DBLayer().Get_DataTable("SELECT * FROM Submission").Rows);
+            SolvoRio.RA_SQL.SQL_Connect.Web_Config.Save_Setting("DB_Name", "");
+            Assert.Throws<System.Configuration.ConfigurationErrorsException>(() => Ui.Click(menu, "Create History SQLDB"));
             menu.Close();
         }
     }

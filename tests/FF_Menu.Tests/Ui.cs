@@ -17,6 +17,7 @@ namespace FF_Menu.Tests
         {
             string folder = Path.Combine(Path.GetTempPath(), "ff_test_" + Guid.NewGuid().ToString("N"));
             SolvoRio.RA_SQL.SQL_Connect.Web_Config.Save_Setting("DB_Folder", folder);
+            SolvoRio.RA_SQL.SQL_Connect.Web_Config.Save_Setting("DB_Name", "uCustomsFF");
             return folder;
         }
 

@@ -23,7 +23,7 @@ namespace SolvoRio.FF_Menu
         }
     }
 
-    // User ID and password, checked against User_Account; RA_DEMO needs neither password nor database.
+    // User ID and password, checked against User_Account; RA_DEMO needs no password and opens only while there is no user.
     public class Login : Form
     {
         readonly TextBox userID = new TextBox { Name = "UserID", Location = new Point(90, 12), Width = 160 };
@@ -54,7 +54,7 @@ namespace SolvoRio.FF_Menu
         {
             if (string.IsNullOrEmpty(userID))
                 return "Please enter the User ID.";
-            if (userID == "RA_DEMO")
+            if (userID == "RA_DEMO" && No_Users())
             {
                 UserAccount.Local = new UserAccount { UserID = userID, UserName = "Demo User" };
                 return null;
@@ -68,10 +68,23 @@ namespace SolvoRio.FF_Menu
             {
                 return "No users yet: log in as RA_DEMO and add users under User Password Management.";
             }
-            if (users.Rows.Count == 0 || users.Rows[0]["Password"].ToString() != RA_Tools.General.Get_SHA256(password))
+            if (users.Rows.Count == 0 || !RA_Tools.General.Check_Password(password, users.Rows[0]["Password"].ToString()))
                 return "Wrong User ID or password.";
             UserAccount.Local = new UserAccount { UserID = userID, UserName = users.Rows[0]["UserName"].ToString() };
             return null;
+        }
+
+        // True before the first user is made (no User_Account table yet, or no row in it).
+        static bool No_Users()
+        {
+            try
+            {
+                return new DBLayer_Value().Get_DataTable("SELECT UserID FROM User_Account LIMIT 1").Rows.Count == 0;
+            }
+            catch (SqliteException)
+            {
+                return true;
+            }
         }
     }
 }

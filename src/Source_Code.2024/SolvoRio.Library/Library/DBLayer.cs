@@ -25,7 +25,8 @@ namespace SolvoRio.Library.DBLayer
             if (DBConnect == null)
             {
                 DBLayer_Connection connect = null;
-                RA_SQL.SQL_Connect.Web_Config.Trx_DBLayer(ref connect);
+                if (!RA_SQL.SQL_Connect.Web_Config.Trx_DBLayer(ref connect))
+                    throw new System.Configuration.ConfigurationErrorsException(RA_SQL.SQL_Connect.Web_Config.No_DB_Setting);
                 DBConnect = connect;
             }
             string file = Path.Combine(DBConnect.DB_Folder, (string.IsNullOrEmpty(DB_Name) ? DBConnect.DB_Name : DB_Name) + ".db");

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using SolvoRio.Library.DBLayer;
 using SolvoRio.RA_Global;
@@ -34,7 +35,7 @@ namespace SolvoRio.RA_Menu.LibraryTrx
 
     public static class UserPassword
     {
-        // Passwords are kept as SHA-256 hex: a new or changed one is hashed before it is saved.
+        // Passwords are kept salted and hashed (General.Hash_Password): a new or changed one is hashed before it is saved.
         public static void User_Account(Form form)
         {
             Table_Form.Open(form, "User Password Management", "User_Account", row =>
@@ -43,7 +44,7 @@ namespace SolvoRio.RA_Menu.LibraryTrx
                 if (string.IsNullOrEmpty(password))
                     return "Password must not be empty.";
                 if (row.RowState == DataRowState.Added || password != row["Password", DataRowVersion.Original].ToString())
-                    row["Password"] = RA_Tools.General.Get_SHA256(password);
+                    row["Password"] = RA_Tools.General.Hash_Password(password);
                 return null;
             });
         }
@@ -60,11 +61,12 @@ namespace SolvoRio.RA_Menu.LibraryTrx
             {
                 DBLayer_Value trx = new DBLayer_Value();
                 string userID = UserAccount.Local.UserID;
-                if (trx.Get_DataTable("SELECT * FROM User_Account WHERE UserID = @p0 AND Password = @p1", userID, RA_Tools.General.Get_SHA256(values["Old_Password"])).Rows.Count == 0)
+                DataTable user = trx.Get_DataTable("SELECT Password FROM User_Account WHERE UserID = @p0", userID);
+                if (user.Rows.Count == 0 || !RA_Tools.General.Check_Password(values["Old_Password"], user.Rows[0][0].ToString()))
                     return "the old password is wrong.";
                 if (values["New_Password"] == "" || values["New_Password"] != values["Confirm_Password"])
                     return "the new password and its confirmation differ.";
-                trx.Execute("UPDATE User_Account SET Password = @p1 WHERE UserID = @p0", userID, RA_Tools.General.Get_SHA256(values["New_Password"]));
+                trx.Execute("UPDATE User_Account SET Password = @p1 WHERE UserID = @p0", userID, RA_Tools.General.Hash_Password(values["New_Password"]));
                 return null;
             }).Show();
         }
@@ -91,6 +93,8 @@ namespace SolvoRio.RA_Menu.ConfigureSetup
         {
             new Record_Form(form, "Appl. Web Setting - " + applID, new[] { "DB_Folder", "DB_Name" }, Web_Config.AppSetting, values =>
             {
+                if (values.Values.Any(string.IsNullOrEmpty))
+                    return Web_Config.No_DB_Setting;
                 foreach (string key in values.Keys)
                     Web_Config.Save_Setting(key, values[key]);
                 return null;

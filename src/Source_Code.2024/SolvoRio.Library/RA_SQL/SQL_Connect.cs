@@ -7,6 +7,8 @@ namespace SolvoRio.RA_SQL.SQL_Connect
 {
     public static class Web_Config
     {
+        public const string No_DB_Setting = "App.config needs DB_Folder and DB_Name (Appl. Web Setting).";
+
         // The database settings of App.config (edited by "Appl. Web Setting").
         public static bool Trx_DBLayer(ref DBLayer_Connection trx_Connect)
         {
@@ -50,7 +52,8 @@ namespace SolvoRio.RA_SQL.SQL_Connect
         public static DBLayer_Value History_DBLayer()
         {
             DBLayer_Connection connect = null;
-            Trx_DBLayer(ref connect);
+            if (!Trx_DBLayer(ref connect))
+                throw new ConfigurationErrorsException(No_DB_Setting);
             return new DBLayer_Value { DBConnect = connect, DB_Name = connect.DB_Name + "_History" };
         }
     }

@@ -77,7 +77,7 @@ namespace SolvoRio.RA_WinForm
                     catch (SqliteException ex)
                     {
                         trans.Rollback();
-                        error = ex.Message.Contains("constraint") ? "This " + key + " is already there." : ex.Message;
+                        error = ex.Message.Contains("UNIQUE constraint") ? "This " + key + " is already there." : ex.Message;
                     }
                 }
             }
