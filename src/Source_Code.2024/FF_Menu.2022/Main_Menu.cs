@@ -130,8 +130,7 @@ namespace SolvoRio.FF_Menu
         {
             string applID = "uCustomsFF";
 
-            VersionControl VC = new VersionControl();
-            VC = RA_LiveServices.Version_Control.Live_Checking(applID);
+            VersionControl VC = RA_LiveServices.Version_Control.Live_Checking(applID);
             if (VC.Priority == "Z")
             {
                 return;
@@ -248,7 +247,6 @@ namespace SolvoRio.FF_Menu
 
         private void SetupLicNo_Menu_ItemClick(object sender, ItemClickEventArgs e)
         {
-            string XXX = RA_ApplClass.EMS_FF.System_Table.License_Table;
             _Profile.System_ID = "EMS_FF";
             _Profile.DB_Name = RA_LicensInfo.Profile_DBServer;
             RA_Menu.LibraryTrx.LicenseKey.SetupKey(this, _Profile, RA_LicensInfo.License_Profile);

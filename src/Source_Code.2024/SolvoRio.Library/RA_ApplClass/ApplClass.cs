@@ -9,11 +9,4 @@ namespace SolvoRio.RA_ApplClass
         }
     }
 
-    public static class EMS_FF
-    {
-        public static class System_Table
-        {
-            public const string License_Table = "License_Profile";
-        }
-    }
 }
