@@ -23,12 +23,7 @@ namespace SolvoRio.Library.DBLayer
         public SqliteConnection Open()
         {
             if (DBConnect == null)
-            {
-                DBLayer_Connection connect = null;
-                if (!RA_SQL.SQL_Connect.Web_Config.Trx_DBLayer(ref connect))
-                    throw new System.Configuration.ConfigurationErrorsException(RA_SQL.SQL_Connect.Web_Config.No_DB_Setting);
-                DBConnect = connect;
-            }
+                DBConnect = RA_SQL.SQL_Connect.Web_Config.DB_Connection();
             string file = Path.Combine(DBConnect.DB_Folder, (string.IsNullOrEmpty(DB_Name) ? DBConnect.DB_Name : DB_Name) + ".db");
             SqliteConnection conn = new SqliteConnection("Data Source=" + file);
             conn.Open();

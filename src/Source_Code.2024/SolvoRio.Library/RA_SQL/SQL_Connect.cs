@@ -51,10 +51,17 @@ namespace SolvoRio.RA_SQL.SQL_Connect
         // The history database: a second file beside the transaction database.
         public static DBLayer_Value History_DBLayer()
         {
+            DBLayer_Connection connect = DB_Connection();
+            return new DBLayer_Value { DBConnect = connect, DB_Name = connect.DB_Name + "_History" };
+        }
+
+        // The database settings, or ConfigurationErrorsException when App.config lacks them.
+        public static DBLayer_Connection DB_Connection()
+        {
             DBLayer_Connection connect = null;
             if (!Trx_DBLayer(ref connect))
                 throw new ConfigurationErrorsException(No_DB_Setting);
-            return new DBLayer_Value { DBConnect = connect, DB_Name = connect.DB_Name + "_History" };
+            return connect;
         }
     }
 }
